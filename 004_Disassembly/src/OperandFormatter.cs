@@ -9,7 +9,7 @@ namespace Disassembly
 
     public class OperandFormatter : FormatterBase
     {
-        public static OperandFormatter Instance;
+        public static OperandFormatter Instance = new OperandFormatter();
 
         public OperandFormatter()
         {
@@ -249,8 +249,9 @@ namespace Disassembly
         {
             vistor.VisitInlineFieldInstruction(this);
         }
-        public FieldInstruction(Int32 offset, OpCode opCode) : base(offset, opCode)
+        public FieldInstruction(Int32 offset, OpCode opCode, Int32 token) : base(offset, opCode)
         {
+            this.token = token;
         }
     }
 }

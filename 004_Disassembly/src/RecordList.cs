@@ -5,24 +5,24 @@ namespace Disassembly
     using System.Collections.Generic;
 
     /// <summary>
-    /// Read-only view over count consecutive RecordLayout entries placed offset bytes into data; it
+    /// Read-only view over count consecutive NtHeaders entries placed offset bytes into data; it
     /// only stores pointers, so data must stay alive and pinned while in use.
     /// </summary>
-    public class RecordList : IndexedCollectionBase<NativeHandle>, IEnumerable<NativeHandle>, IEnumerable, IIndexedCollection<NativeHandle>
+    public class RecordList : IndexedCollectionBase<ImageHeader>, IEnumerable<ImageHeader>, IEnumerable, IIndexedCollection<ImageHeader>
     {
         private unsafe byte *_memory;
-        private unsafe RecordLayout* _array;
+        private unsafe NtHeaders* _array;
         private int _count;
 
         public unsafe RecordList(Byte* data, ulong offset, int count)
         {
             _memory = data;
             // The offset is added in bytes before the cast, so each index then advances by
-            // sizeof(RecordLayout).
-            _array = (RecordLayout*)(data + offset);
+            // sizeof(NtHeaders).
+            _array = (NtHeaders*)(data + offset);
             _count = count;
         }
-        public unsafe NativeHandle this[int index]
+        public unsafe ImageHeader this[int index]
         {
             get
             {
@@ -32,7 +32,7 @@ namespace Disassembly
                 {
                     throw new IndexOutOfRangeException(string.Format("Index {0} out of range {1}", index, _count));
                 }
-                return new NativeHandle(_memory, _array+index);
+                return new ImageHeader(_memory, _array+index);
             }
         }
         public int Count { get { return _count; } }
@@ -42,7 +42,7 @@ namespace Disassembly
             for (int i = 0; i < _count; i++)
                 yield return this[i];
         }
-        IEnumerator<NativeHandle> IEnumerable<NativeHandle>.GetEnumerator()
+        IEnumerator<ImageHeader> IEnumerable<ImageHeader>.GetEnumerator()
         {
             for (int i = 0; i < _count; i++) 
                 yield return this[i];

@@ -7,7 +7,16 @@ namespace Disassembly
         private byte* _memory;
         private SectionHeader* _array;
         private string _name;
-        public readonly RecordView header;
+        public readonly SectionHeader header;
+
+        public Section(byte* memory, SectionHeader* header, string name)
+        {
+            _memory = memory;
+            _array = header;
+            _name = name;
+            this.header = *header;
+            Size = header->Size;
+        }
 
         /// <summary>
         /// Both Offset and Pointer read the section header this object points at, not the section

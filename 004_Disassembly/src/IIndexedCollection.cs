@@ -1,0 +1,8 @@
+namespace Disassembly
+{
+    public interface IIndexedCollection<T>
+    {
+        int Count { get; }
+        T this[int index] { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Disassembly
+{
+    public abstract class IndexedCollectionBase<T>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Disassembly
+{
+    public class InstructionOperand
+    {
+    }
+}
