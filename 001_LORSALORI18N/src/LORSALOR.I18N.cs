@@ -17,6 +17,20 @@ namespace LORSALOR.I18N
         /// </summary>
         public static I18NextNet I18nInstance { get; private set; }
 
+        static I18n()
+        {
+            AllTransList = new List<Tuple<I18nHelper.LanguageEnum, string, string>>();
+            foreach (TransKeyNameEnum key in Enum.GetValues(typeof(TransKeyNameEnum)))
+            {
+                AllTransList.Add(Tuple.Create(I18nHelper.LanguageEnum.Chinese, key.ToString(), key.ToString()));
+            }
+            I18nInstance = new I18NextNet();
+            foreach (var trans in AllTransList)
+            {
+                I18nInstance.AddTranslation(trans.Item1.ToString(), trans.Item2, trans.Item3);
+            }
+        }
+
         /// <summary>
         /// 系统内置的固定的有语言类型的键值名
         /// </summary>

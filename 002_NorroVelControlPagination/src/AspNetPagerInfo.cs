@@ -16,8 +16,7 @@ namespace NorroVel.Control.Pagination
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void InitPager()
         {
-            // Every call throws, so this method never initialises the pager.
-            throw new Exception("Runtime exception");
+            Pager = new AspNetPager();
         }
     }
 }
