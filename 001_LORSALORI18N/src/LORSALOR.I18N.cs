@@ -20,13 +20,11 @@ namespace LORSALOR.I18N
         static I18n()
         {
             AllTransList = new List<Tuple<I18nHelper.LanguageEnum, string, string>>();
+            I18nInstance = new I18NextNet();
             foreach (TransKeyNameEnum key in Enum.GetValues(typeof(TransKeyNameEnum)))
             {
-                AllTransList.Add(Tuple.Create(I18nHelper.LanguageEnum.Chinese, key.ToString(), key.ToString()));
-            }
-            I18nInstance = new I18NextNet();
-            foreach (var trans in AllTransList)
-            {
+                var trans = Tuple.Create(I18nHelper.LanguageEnum.Chinese, key.ToString(), key.ToString());
+                AllTransList.Add(trans);
                 I18nInstance.AddTranslation(trans.Item1.ToString(), trans.Item2, trans.Item3);
             }
         }
