@@ -5,13 +5,13 @@ namespace Disassembly
     public unsafe class ImageHeader
     {
         private byte* _memory;
-        private NtHeaders* _array;
+        private NtHeaders* _symbol;
         public byte* basePointer;
 
-        public unsafe ImageHeader(byte* memory, NtHeaders *obj)
+        public ImageHeader(byte* memory, NtHeaders* symbol)
         {
             _memory = memory;
-            _array = obj;
+            _symbol = symbol;
         }
         public BindingKind Binding
         {
@@ -19,12 +19,10 @@ namespace Disassembly
             {
                 // The running process's pointer size picks the 64-bit or 32-bit header layout, not
                 // anything read from the image.
-                byte flags0 = IntPtr.Size == 8 ? _array->Entry64.Info : _array->Entry32.Info;
+                byte info = IntPtr.Size == 8 ? _symbol->Entry64.Info : _symbol->Entry32.Info;
 
-                int Shift = 4;
                 // The binding kind is the upper four bits of Info; for example, 0x21 gives 2.
-                int flags = (Byte)(flags0 >> Shift) & 0xf;
-                return (BindingKind)flags;
+                return (BindingKind)((info >> 4) & 0xf);
             }
         }
         public ushort SectionHeaderTableIndex
@@ -32,18 +30,17 @@ namespace Disassembly
             get
             {
                 if (IntPtr.Size != 8)
-                    return _array->Entry32.SectionIndex;
-                return _array->Entry64.SectionIndex;
+                    return _symbol->Entry32.SectionIndex;
+                return _symbol->Entry64.SectionIndex;
             }
         }
         public ulong Size
         {
             get
             {
-                NtHeaders* s = _array;
                 if (IntPtr.Size != 8)
-                    return s->Entry32.Size;
-                return (ulong)s->Entry64.Size;
+                    return _symbol->Entry32.Size;
+                return _symbol->Entry64.Size;
             }
         }
     }
