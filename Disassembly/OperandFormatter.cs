@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Linq;
 using System.Reflection.Emit;
 
 
@@ -26,12 +25,12 @@ namespace Disassembly
             for (var i = 0; i < length; i++)
             {
                 if (i == 0)
-                    builder.AppendFormat("(");
+                    builder.Append("(");
                 else
-                    builder.AppendFormat(", ");
+                    builder.Append(", ");
                 builder.Append(this.Label(offsets[i]));
             }
-            builder.AppendFormat(")");
+            builder.Append(")");
             return builder.ToString();
         }
 
@@ -75,13 +74,12 @@ namespace Disassembly
         protected Int32 offset;
         protected OpCode opCode;
 
-        public abstract void Accept(InstructionVisitor vistor);
+        public abstract void Accept(InstructionVisitor visitor);
 
         public Instruction(Int32 offset, OpCode opCode)
         {
             this.offset = offset;
-            OpCode code = opCode;
-            this.opCode = code;
+            this.opCode = opCode;
         }
 
         public OpCode OpCode
@@ -102,9 +100,9 @@ namespace Disassembly
             this.delta = delta;
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitInlineBrTargetInstruction(this);
+            visitor.VisitInlineBrTargetInstruction(this);
         }
     }
 
@@ -135,9 +133,9 @@ namespace Disassembly
             }
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitShortInlineBrTargetInstruction(this);
+            visitor.VisitShortInlineBrTargetInstruction(this);
         }
     }
 
@@ -159,22 +157,21 @@ namespace Disassembly
                 if (targetOffsets == null)
                 {
                     var length = deltas.Length;
-                    var sizeofInt32 = sizeof(Int32);
                     // A switch is one opcode byte, a four-byte count and four bytes per target,
                     // and the deltas count from its end. With 3 targets at offset 20 the length is
                     // 17, so a delta of 0 gives 37.
-                    var nSwitchTotalLength = 1 + sizeofInt32 + length * sizeofInt32;
+                    var switchLength = 1 + sizeof(Int32) + length * sizeof(Int32);
                     targetOffsets = new Int32[length];
                     for (var i = 0; i < length; i++)
-                        targetOffsets[i] = this.offset + deltas[i] + nSwitchTotalLength;
+                        targetOffsets[i] = this.offset + deltas[i] + switchLength;
                 }
                 return targetOffsets;
             }
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitInlineSwitchInstruction(this);
+            visitor.VisitInlineSwitchInstruction(this);
         }
     }
 
@@ -187,9 +184,9 @@ namespace Disassembly
             this.value = value;
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitInlineI8Instruction(this);
+            visitor.VisitInlineI8Instruction(this);
         }
     }
 
@@ -210,9 +207,9 @@ namespace Disassembly
             }
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitInlineRInstruction(this);
+            visitor.VisitInlineRInstruction(this);
         }
     }
 
@@ -225,9 +222,9 @@ namespace Disassembly
             this.value = value;
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitShortInlineRInstruction(this);
+            visitor.VisitShortInlineRInstruction(this);
         }
     }
 
@@ -245,9 +242,9 @@ namespace Disassembly
             }
         }
 
-        public override void Accept(InstructionVisitor vistor)
+        public override void Accept(InstructionVisitor visitor)
         {
-            vistor.VisitInlineFieldInstruction(this);
+            visitor.VisitInlineFieldInstruction(this);
         }
         public FieldInstruction(Int32 offset, OpCode opCode, Int32 token) : base(offset, opCode)
         {

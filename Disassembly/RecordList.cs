@@ -37,7 +37,7 @@ namespace Disassembly
         }
         public int Count { get { return _count; } }
 
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        IEnumerator IEnumerable.GetEnumerator()
         {
             for (int i = 0; i < _count; i++)
                 yield return this[i];
